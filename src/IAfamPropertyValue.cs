@@ -101,27 +101,27 @@ namespace BelneLia.TorroRex.Infrastructure
         /// Sets the value from an uncovert string supplied by the user that was in the current units
         /// </summary>
         /// <param name="value"></param>
-        /// <param name="units"></param>
+        /// <param name="unitSet"></param>
         void SetValueInUnitSet(double value, IAfamUnitSet unitSet);
 
         /// <summary>
         /// Sets the value from an uncovert string supplied by the user that was in the units supplied
         /// </summary>
         /// <param name="value"></param>
-        /// <param name="units"></param>
+        /// <param name="unitSet"></param>
         void SetValueStringInUnitSet(string value, IAfamUnitSet unitSet);
 
         /// <summary>
         /// Returns the value string in the units supplied by the user
         /// </summary>
-        /// <param name="units"></param>
+        /// <param name="unitSet"></param>
         /// <returns></returns>
         string GetValueStringInUnitSet(IAfamUnitSet unitSet);
 
         /// <summary>
         /// returns the value in the supplied units
         /// </summary>
-        /// <param name="units"></param>
+        /// <param name="unitSet"></param>
         /// <returns></returns>
         double GetValueInUnitSet(IAfamUnitSet unitSet);
 
